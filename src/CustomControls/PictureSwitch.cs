@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace IntelligentPlanning.CustomControls
+{
+    public class PictureSwitch : PictureBox
+    {
+    }
+}

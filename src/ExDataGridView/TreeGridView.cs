@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace IntelligentPlanning.ExDataGridView
+{
+    public class TreeGridView : DataGridView
+    {
+    }
+}

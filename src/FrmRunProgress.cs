@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace IntelligentPlanning
+{
+    public class FrmRunProgress : Form
+    {
+    }
+}
