@@ -55,7 +55,7 @@ namespace IntelligentPlanning
                 Pnl_Plan1Top = new Panel { Dock = T, Height = 28 }, Pnl_Return = new Panel { Dock = B, Height = 28 } });
             Pnl_Plan1Top.Controls.AddRange(new Control[] { Pnl_Plan1TopRight = new Panel { Dock = R, Width = 300 }, Ckb_Favorite = new CheckBox { Dock = L }, Ckb_SearchPlan = new CheckBox { Dock = L } });
             Pnl_Plan1TopRight.Controls.AddRange(new Control[] { Ckb_PlanRefresh = new CheckBox { Dock = L }, Txt_SearchPlan = new TextBox { Dock = L }, Lbl_SearchPlan = new Label { Dock = L } });
-            Pnl_Plan2.Controls.AddRange(new Control[] { Egv_PlanListEgv_NumList = new ExDataGridView.ExpandGirdView { Dock = F },
+            Pnl_Plan2.Controls.AddRange(new Control[] { Egv_NumList = new ExDataGridView.ExpandGirdView { Dock = F },
                 Txt_PlanValue = new TextBox { Dock = T }, Pnl_Plan2Top = new Panel { Dock = T, Height = 28 } });
             Pnl_Plan2Top.Controls.AddRange(new Control[] { Ckb_PlanFavorite = new CheckBox { Dock = L }, Ckb_PlanCopy = new CheckBox { Dock = L } });
             Tap_Trend.Controls.Add(Pnl_ViewTrend = new Panel { Dock = F });
@@ -90,7 +90,7 @@ namespace IntelligentPlanning
         private System.Windows.Forms.ToolStripSeparator toolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem Tsm_ColseForm;
         private System.Windows.Forms.ToolTip Tot_Hint;
-        private IntelligentPlanning.ExDataGridView.ExpandGirdView Egv_PlanListEgv_NumList;
+        private IntelligentPlanning.ExDataGridView.ExpandGirdView Egv_NumList;
         private System.Windows.Forms.ContextMenuStrip Cms_Play;
         private System.Windows.Forms.ContextMenuStrip Cms_Menu;
         private System.Windows.Forms.ToolStripMenuItem Tsm_Vis;
