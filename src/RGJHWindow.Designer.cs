@@ -27,50 +27,62 @@ namespace IntelligentPlanning
         private void InitializeComponent()
         {
             components = new System.ComponentModel.Container();
-            DockStyle T = DockStyle.Top, B = DockStyle.Bottom, L = DockStyle.Left, R = DockStyle.Right, F = DockStyle.Fill;
-            Controls.AddRange(new Control[] { Pnl_Main = new Panel { Dock = F }, Pnl_Top = new Panel { Dock = T, Height = 80 }, Stp_Hint = new StatusStrip() });
+            Controls.AddRange(new Control[] { Pnl_Main = new Panel { Dock = DockStyle.Fill },
+                Pnl_Top = new Panel { Dock = DockStyle.Top, Height = 80 }, Stp_Hint = new StatusStrip() });
             Stp_Hint.Items.AddRange(new ToolStripItem[] { Tsp_PeopleKey = new ToolStripStatusLabel(), Tsp_PeopleValue = new ToolStripStatusLabel(),
                 Tsp_LoginKey = new ToolStripStatusLabel(), Tsp_LoginValue = new ToolStripStatusLabel(),
                 Tsp_ProbationHintKey = new ToolStripStatusLabel(), Tsp_ProbationHintValue = new ToolStripStatusLabel() });
-            Pnl_Top.Controls.AddRange(new Control[] { Piw_Main = new CustomControls.PictureSwitch { Dock = F }, Lbl_Web = new LinkLabel { Dock = R },
-                Pnl_NextExpect = new Panel { Dock = L }, Pnl_CurrentExpect = new Panel { Dock = L, Width = 300 }, Pnl_Lottery = new Panel { Dock = L } });
-            Pnl_Lottery.Controls.AddRange(new Control[] { Cbb_Lottery = new ComboBox { Dock = T }, Lbl_Lottery = new Label { Dock = T } });
-            Pnl_CurrentExpect.Controls.AddRange(new Control[] { Ckb_AutomationRun = new CheckBox { Dock = F },
-                Lbl_CurrentCode5 = new Label { Dock = L, Width = 40 }, Lbl_CurrentCode4 = new Label { Dock = L, Width = 40 }, Lbl_CurrentCode3 = new Label { Dock = L, Width = 40 },
-                Lbl_CurrentCode2 = new Label { Dock = L, Width = 40 }, Lbl_CurrentCode1 = new Label { Dock = L, Width = 40 }, Pnl_CurrentExpectTop = new Panel { Dock = T, Height = 24 } });
-            Pnl_CurrentExpectTop.Controls.Add(Lbl_CurrentExpect = new Label { Dock = F });
-            Pnl_NextExpect.Controls.AddRange(new Control[] { Ckb_Data = new CheckBox { Dock = F }, Lbl_NextTime = new Label { Dock = L }, Pnl_NextExpectTop = new Panel { Dock = T, Height = 24 } });
-            Pnl_NextExpectTop.Controls.Add(Lbl_NextExpect = new Label { Dock = F });
-            Pnl_Main.Controls.AddRange(new Control[] { Tab_Main = new TabControl { Dock = F }, Pnl_GGRight = new Panel { Dock = R, Width = 260 } });
+            Pnl_Top.Controls.AddRange(new Control[] { Piw_Main = new CustomControls.PictureSwitch { Dock = DockStyle.Fill }, Lbl_Web = new LinkLabel { Dock = DockStyle.Right },
+                Pnl_NextExpect = new Panel { Dock = DockStyle.Left }, Pnl_CurrentExpect = new Panel { Dock = DockStyle.Left, Width = 300 },
+                Pnl_Lottery = new Panel { Dock = DockStyle.Left } });
+            Pnl_Lottery.Controls.AddRange(new Control[] { Cbb_Lottery = new ComboBox { Dock = DockStyle.Top }, Lbl_Lottery = new Label { Dock = DockStyle.Top } });
+            Pnl_CurrentExpect.Controls.AddRange(new Control[] { Ckb_AutomationRun = new CheckBox { Dock = DockStyle.Fill },
+                Lbl_CurrentCode5 = new Label { Dock = DockStyle.Left, Width = 40 },
+                Lbl_CurrentCode4 = new Label { Dock = DockStyle.Left, Width = 40 }, Lbl_CurrentCode3 = new Label { Dock = DockStyle.Left, Width = 40 },
+                Lbl_CurrentCode2 = new Label { Dock = DockStyle.Left, Width = 40 },
+                Lbl_CurrentCode1 = new Label { Dock = DockStyle.Left, Width = 40 }, Pnl_CurrentExpectTop = new Panel { Dock = DockStyle.Top, Height = 24 } });
+            Pnl_CurrentExpectTop.Controls.Add(Lbl_CurrentExpect = new Label { Dock = DockStyle.Fill });
+            Pnl_NextExpect.Controls.AddRange(new Control[] { Ckb_Data = new CheckBox { Dock = DockStyle.Fill },
+                Lbl_NextTime = new Label { Dock = DockStyle.Left }, Pnl_NextExpectTop = new Panel { Dock = DockStyle.Top, Height = 24 } });
+            Pnl_NextExpectTop.Controls.Add(Lbl_NextExpect = new Label { Dock = DockStyle.Fill });
+            Pnl_Main.Controls.AddRange(new Control[] { Tab_Main = new TabControl { Dock = DockStyle.Fill }, Pnl_GGRight = new Panel { Dock = DockStyle.Right, Width = 260 } });
             Tab_Main.TabPages.AddRange(new TabPage[] { Tap_Plan = new TabPage(), Tap_Trend = new TabPage(), Tap_QQSend = new TabPage() });
-            Pnl_GGRight.Controls.AddRange(new Control[] { Pnl_OpenData = new Panel { Dock = F }, Pnl_Notice = new Panel { Dock = T, Height = 250 } });
-            Pnl_Notice.Controls.AddRange(new Control[] { Egv_NoticeList = new ExDataGridView.ExpandGirdView { Dock = F },
-                Ckb_MinWindow = new CheckBox { Dock = B }, Ckb_CloseMin = new CheckBox { Dock = B }, Ckb_OpenHint = new CheckBox { Dock = B } });
-            Pnl_OpenData.Controls.AddRange(new Control[] { Egv_DataList = new ExDataGridView.ExpandGirdView { Dock = F },
-                Pnl_DataBottom1 = new Panel { Dock = B, Height = 24 }, Pnl_DataBottom2 = new Panel { Dock = B, Height = 24 } });
-            Pnl_DataBottom2.Controls.AddRange(new Control[] { Btn_RefreshData = new Button { Dock = L }, Nm_DataExpect = new NumericUpDown { Dock = L, Width = 60 }, Lbl_DataExpect = new Label { Dock = L, Width = 60 } });
-            Tap_Plan.Controls.Add(Pnl_Plan = new Panel { Dock = F });
-            Pnl_Plan.Controls.AddRange(new Control[] { Pnl_Plan1 = new Panel { Dock = F }, Pnl_Plan2 = new Panel { Dock = R, Width = 300 } });
-            Pnl_Plan1.Controls.AddRange(new Control[] { Egv_PlanList = new ExDataGridView.ExpandGirdView { Dock = F },
-                Pnl_Plan1Top = new Panel { Dock = T, Height = 28 }, Pnl_Return = new Panel { Dock = B, Height = 28 } });
-            Pnl_Plan1Top.Controls.AddRange(new Control[] { Pnl_Plan1TopRight = new Panel { Dock = R, Width = 300 }, Ckb_Favorite = new CheckBox { Dock = L }, Ckb_SearchPlan = new CheckBox { Dock = L } });
-            Pnl_Plan1TopRight.Controls.AddRange(new Control[] { Ckb_PlanRefresh = new CheckBox { Dock = L }, Txt_SearchPlan = new TextBox { Dock = L }, Lbl_SearchPlan = new Label { Dock = L } });
-            Pnl_Plan2.Controls.AddRange(new Control[] { Egv_NumList = new ExDataGridView.ExpandGirdView { Dock = F },
-                Txt_PlanValue = new TextBox { Dock = T }, Pnl_Plan2Top = new Panel { Dock = T, Height = 28 } });
-            Pnl_Plan2Top.Controls.AddRange(new Control[] { Ckb_PlanFavorite = new CheckBox { Dock = L }, Ckb_PlanCopy = new CheckBox { Dock = L } });
-            Tap_Trend.Controls.Add(Pnl_ViewTrend = new Panel { Dock = F });
-            Pnl_ViewTrend.Controls.AddRange(new Control[] { Pnl_TrendList = new Panel { Dock = F },
-                Pnl_TrendInfo = new Panel { Dock = T, Height = 28 }, Pnl_TrendTab = new Panel { Dock = T, Height = 28 } });
-            Pnl_TrendTab.Controls.Add(Tab_Trend = new MdiTabControl.TabControl { Dock = F });
-            Pnl_TrendInfo.Controls.AddRange(new Control[] { Btn_Trend = new Button { Dock = L }, Ckb_OmissionColor = new CheckBox { Dock = L },
-                Ckb_ViewOmission = new CheckBox { Dock = L }, Ckb_ViewLine = new CheckBox { Dock = L }, Rdb_Expect3 = new RadioButton { Dock = L, Width = 60 },
-                Rdb_Expect2 = new RadioButton { Dock = L, Width = 60 }, Rdb_Expect1 = new RadioButton { Dock = L, Width = 60 }, Lbl_SelectExpect = new Label { Dock = L } });
-            Pnl_TrendList.Controls.AddRange(new Control[] { Egv_TrendList = new ExDataGridView.ExpandGirdView { Dock = F }, Tgv_TrendList = new ExDataGridView.TreeGridView { Dock = L } });
-            Tap_QQSend.Controls.Add(Pnl_QQSend = new Panel { Dock = F });
-            Pnl_QQSend.Controls.AddRange(new Control[] { Egv_QQSendList = new ExDataGridView.ExpandGirdView { Dock = F }, Pnl_QQSendRight = new Panel { Dock = R } });
-            Pnl_QQSendRight.Controls.AddRange(new Control[] { Btn_RefreshQQSendList = new Button { Dock = T }, Lbl_IntervalHint = new Label { Dock = T },
-                Nm_Interval = new NumericUpDown { Dock = T }, Lbl_Interval = new Label { Dock = T }, Ckb_QQSendTime = new CheckBox { Dock = T },
-                Ckb_SetQQSendPlan = new CheckBox { Dock = T }, Ckb_QQSendPlan = new CheckBox { Dock = T } });
+            Pnl_GGRight.Controls.AddRange(new Control[] { Pnl_OpenData = new Panel { Dock = DockStyle.Fill }, Pnl_Notice = new Panel { Dock = DockStyle.Top, Height = 250 } });
+            Pnl_Notice.Controls.AddRange(new Control[] { Egv_NoticeList = new ExDataGridView.ExpandGirdView { Dock = DockStyle.Fill },
+                Ckb_MinWindow = new CheckBox { Dock = DockStyle.Bottom }, Ckb_CloseMin = new CheckBox { Dock = DockStyle.Bottom },
+                Ckb_OpenHint = new CheckBox { Dock = DockStyle.Bottom } });
+            Pnl_OpenData.Controls.AddRange(new Control[] { Egv_DataList = new ExDataGridView.ExpandGirdView { Dock = DockStyle.Fill },
+                Pnl_DataBottom1 = new Panel { Dock = DockStyle.Bottom, Height = 24 }, Pnl_DataBottom2 = new Panel { Dock = DockStyle.Bottom, Height = 24 } });
+            Pnl_DataBottom2.Controls.AddRange(new Control[] { Btn_RefreshData = new Button { Dock = DockStyle.Left },
+                Nm_DataExpect = new NumericUpDown { Dock = DockStyle.Left, Width = 60 }, Lbl_DataExpect = new Label { Dock = DockStyle.Left, Width = 60 } });
+            Tap_Plan.Controls.Add(Pnl_Plan = new Panel { Dock = DockStyle.Fill });
+            Pnl_Plan.Controls.AddRange(new Control[] { Pnl_Plan1 = new Panel { Dock = DockStyle.Fill }, Pnl_Plan2 = new Panel { Dock = DockStyle.Right, Width = 300 } });
+            Pnl_Plan1.Controls.AddRange(new Control[] { Egv_PlanList = new ExDataGridView.ExpandGirdView { Dock = DockStyle.Fill },
+                Pnl_Plan1Top = new Panel { Dock = DockStyle.Top, Height = 28 }, Pnl_Return = new Panel { Dock = DockStyle.Bottom, Height = 28 } });
+            Pnl_Plan1Top.Controls.AddRange(new Control[] { Pnl_Plan1TopRight = new Panel { Dock = DockStyle.Right, Width = 300 },
+                Ckb_Favorite = new CheckBox { Dock = DockStyle.Left }, Ckb_SearchPlan = new CheckBox { Dock = DockStyle.Left } });
+            Pnl_Plan1TopRight.Controls.AddRange(new Control[] { Ckb_PlanRefresh = new CheckBox { Dock = DockStyle.Left },
+                Txt_SearchPlan = new TextBox { Dock = DockStyle.Left }, Lbl_SearchPlan = new Label { Dock = DockStyle.Left } });
+            Pnl_Plan2.Controls.AddRange(new Control[] { Egv_NumList = new ExDataGridView.ExpandGirdView { Dock = DockStyle.Fill },
+                Txt_PlanValue = new TextBox { Dock = DockStyle.Top }, Pnl_Plan2Top = new Panel { Dock = DockStyle.Top, Height = 28 } });
+            Pnl_Plan2Top.Controls.AddRange(new Control[] { Ckb_PlanFavorite = new CheckBox { Dock = DockStyle.Left }, Ckb_PlanCopy = new CheckBox { Dock = DockStyle.Left } });
+            Tap_Trend.Controls.Add(Pnl_ViewTrend = new Panel { Dock = DockStyle.Fill });
+            Pnl_ViewTrend.Controls.AddRange(new Control[] { Pnl_TrendList = new Panel { Dock = DockStyle.Fill },
+                Pnl_TrendInfo = new Panel { Dock = DockStyle.Top, Height = 28 }, Pnl_TrendTab = new Panel { Dock = DockStyle.Top, Height = 28 } });
+            Pnl_TrendTab.Controls.Add(Tab_Trend = new MdiTabControl.TabControl { Dock = DockStyle.Fill });
+            Pnl_TrendInfo.Controls.AddRange(new Control[] { Btn_Trend = new Button { Dock = DockStyle.Left }, Ckb_OmissionColor = new CheckBox { Dock = DockStyle.Left },
+                Ckb_ViewOmission = new CheckBox { Dock = DockStyle.Left }, Ckb_ViewLine = new CheckBox { Dock = DockStyle.Left },
+                Rdb_Expect3 = new RadioButton { Dock = DockStyle.Left, Width = 60 },
+                Rdb_Expect2 = new RadioButton { Dock = DockStyle.Left, Width = 60 },
+                Rdb_Expect1 = new RadioButton { Dock = DockStyle.Left, Width = 60 }, Lbl_SelectExpect = new Label { Dock = DockStyle.Left } });
+            Pnl_TrendList.Controls.AddRange(new Control[] { Egv_TrendList = new ExDataGridView.ExpandGirdView { Dock = DockStyle.Fill },
+                Tgv_TrendList = new ExDataGridView.TreeGridView { Dock = DockStyle.Left } });
+            Tap_QQSend.Controls.Add(Pnl_QQSend = new Panel { Dock = DockStyle.Fill });
+            Pnl_QQSend.Controls.AddRange(new Control[] { Egv_QQSendList = new ExDataGridView.ExpandGirdView { Dock = DockStyle.Fill },
+                Pnl_QQSendRight = new Panel { Dock = DockStyle.Right } });
+            Pnl_QQSendRight.Controls.AddRange(new Control[] { Btn_RefreshQQSendList = new Button { Dock = DockStyle.Top }, Lbl_IntervalHint = new Label { Dock = DockStyle.Top },
+                Nm_Interval = new NumericUpDown { Dock = DockStyle.Top }, Lbl_Interval = new Label { Dock = DockStyle.Top }, Ckb_QQSendTime = new CheckBox { Dock = DockStyle.Top },
+                Ckb_SetQQSendPlan = new CheckBox { Dock = DockStyle.Top }, Ckb_QQSendPlan = new CheckBox { Dock = DockStyle.Top } });
             Nic_Hint = new NotifyIcon(components) { ContextMenuStrip = Cms_Menu = new ContextMenuStrip(components) };
             Cms_Menu.Items.AddRange(new ToolStripItem[] { Tsm_Vis = new ToolStripMenuItem(), toolStripSeparator1 = new ToolStripSeparator(), Tsm_Colse = new ToolStripMenuItem() });
             Cms_Play = new ContextMenuStrip(components);
