@@ -37,9 +37,8 @@ namespace IntelligentPlanning
                 Pnl_Lottery = new Panel { Dock = DockStyle.Left } });
             Pnl_Lottery.Controls.AddRange(new Control[] { Cbb_Lottery = new ComboBox { Dock = DockStyle.Top }, Lbl_Lottery = new Label { Dock = DockStyle.Top } });
             Pnl_CurrentExpect.Controls.AddRange(new Control[] { Ckb_AutomationRun = new CheckBox { Dock = DockStyle.Fill },
-                Lbl_CurrentCode5 = new Label { Dock = DockStyle.Left, Width = 40 },
-                Lbl_CurrentCode4 = new Label { Dock = DockStyle.Left, Width = 40 }, Lbl_CurrentCode3 = new Label { Dock = DockStyle.Left, Width = 40 },
-                Lbl_CurrentCode2 = new Label { Dock = DockStyle.Left, Width = 40 },
+                Lbl_CurrentCode5 = new Label { Dock = DockStyle.Left, Width = 40 }, Lbl_CurrentCode4 = new Label { Dock = DockStyle.Left, Width = 40 },
+                Lbl_CurrentCode3 = new Label { Dock = DockStyle.Left, Width = 40 }, Lbl_CurrentCode2 = new Label { Dock = DockStyle.Left, Width = 40 },
                 Lbl_CurrentCode1 = new Label { Dock = DockStyle.Left, Width = 40 }, Pnl_CurrentExpectTop = new Panel { Dock = DockStyle.Top, Height = 24 } });
             Pnl_CurrentExpectTop.Controls.Add(Lbl_CurrentExpect = new Label { Dock = DockStyle.Fill });
             Pnl_NextExpect.Controls.AddRange(new Control[] { Ckb_Data = new CheckBox { Dock = DockStyle.Fill },
@@ -72,8 +71,7 @@ namespace IntelligentPlanning
             Pnl_TrendTab.Controls.Add(Tab_Trend = new MdiTabControl.TabControl { Dock = DockStyle.Fill });
             Pnl_TrendInfo.Controls.AddRange(new Control[] { Btn_Trend = new Button { Dock = DockStyle.Left }, Ckb_OmissionColor = new CheckBox { Dock = DockStyle.Left },
                 Ckb_ViewOmission = new CheckBox { Dock = DockStyle.Left }, Ckb_ViewLine = new CheckBox { Dock = DockStyle.Left },
-                Rdb_Expect3 = new RadioButton { Dock = DockStyle.Left, Width = 60 },
-                Rdb_Expect2 = new RadioButton { Dock = DockStyle.Left, Width = 60 },
+                Rdb_Expect3 = new RadioButton { Dock = DockStyle.Left, Width = 60 }, Rdb_Expect2 = new RadioButton { Dock = DockStyle.Left, Width = 60 },
                 Rdb_Expect1 = new RadioButton { Dock = DockStyle.Left, Width = 60 }, Lbl_SelectExpect = new Label { Dock = DockStyle.Left } });
             Pnl_TrendList.Controls.AddRange(new Control[] { Egv_TrendList = new ExDataGridView.ExpandGirdView { Dock = DockStyle.Fill },
                 Tgv_TrendList = new ExDataGridView.TreeGridView { Dock = DockStyle.Left } });
